@@ -1,6 +1,7 @@
 // Stand-in for the vendor's WiFi adapter object (a device library that can't be had here), for
 // 002_CSAdvancedSample. Network adapters are this machine's, read through
-// System.Net.NetworkInformation; Enable, Disable and Restart change only the state kept here.
+// System.Net.NetworkInformation; Enable, Disable and Restart change only the state kept here,
+// and a disabled adapter has no IP info.
 // WiFi adapters are the capture files listed in the environment variable WIFI_ADAPTERS,
 // separated by ':', with their options kept in memory. Results above 0x70000000 are error codes.
 using System;
@@ -16,6 +17,7 @@ namespace CSAdvancedSample
     {
         public const int ERROR_BADINDEX = 0x70000001;
         public const int ERROR_NOMAC = 0x70000002;
+        public const int ERROR_DISABLED = 0x70000003;
         public const int ERROR_PINGTIMEOUT = 0x70000015;
         public const int ERROR_PINGFAIL = 0x70000016;
         public const int ERROR_HOSTRESOLVE = 0x70000017;
@@ -88,6 +90,7 @@ namespace CSAdvancedSample
             NetworkInterface a = NetAdapter(ind);
             dhcp = 0;
             if (a == null) return ERROR_BADINDEX;
+            if (!netEnabled[a.Name]) return ERROR_DISABLED;
             IPInterfaceProperties props = a.GetIPProperties();
             ip = "";
             mask = "";

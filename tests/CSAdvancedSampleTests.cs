@@ -46,6 +46,7 @@ public class CSAdvancedSampleTests
             Assert.Equal(NetworkInterface.GetAllNetworkInterfaces().Length, lv.Items.Count);
             UI.Find<Button>(frm, "bkDisable").PerformClick(); // Load selects the first row
             Assert.Equal("Disabled", lv.Items[0].SubItems[1].Text);
+            Assert.Equal(lv.Columns.Count, lv.Items[0].SubItems.Count); // no IP info: a cell a column
             UI.Find<Button>(frm, "bkEnable").PerformClick();
             Assert.StartsWith("Enabled", lv.Items[0].SubItems[1].Text);
         }

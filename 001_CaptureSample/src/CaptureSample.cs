@@ -98,6 +98,7 @@ namespace CaptureSample {
 			if (GetLibraryOption(OPT_ADVWIFIMAN) != 1) {
 				MessageBox.Show("This sample requires Advanced WiFi-Manager.");
 				Close();
+				return;
 			}
 			SetLibraryOption(OPT_MODE, OPT_MODE_NDIS); //This sample uses NDIS capture mode
 			//

@@ -110,6 +110,12 @@ namespace CSAdvancedSample
                         itm.SubItems.Add("DHCP");
                     }
                 }
+                else
+                {
+                    itm.SubItems.Add("-");
+                    itm.SubItems.Add("-");
+                    itm.SubItems.Add("-");
+                }
 
                 if (ShowIP)
                 {
