@@ -76,13 +76,10 @@ namespace CaptureSample {
 			InitializeComponent();
 		}
 		public string Space(int len) {
-			string tmps = new String('\0', len);
-			return tmps;
+			return new String('\0', len);
 		}
 		public void ShowError(string api, int err) {
-			string str;
-			str = api + " Error #" + err.ToString("X");
-			MessageBox.Show(str);
+			MessageBox.Show(api + " Error #" + err.ToString("X"));
 		}
 		public string TrimBuffer(StringBuilder buf) {
 			string outstr = buf.ToString();
@@ -119,10 +116,9 @@ namespace CaptureSample {
 			//
 			//Check Advanced WiFi-Manager driver version
 			//
-			IntPtr aNull = IntPtr.Zero;
 			// With this flag and no callback, the result is read as the driver version rather than
 			// a start status.
-			ver = StartPacketCapture(0, 0, null, IMF_ASKDRIVERVERSION, aNull);
+			ver = StartPacketCapture(0, 0, null, IMF_ASKDRIVERVERSION, IntPtr.Zero);
 			if (ver > ERROR_OFFSET) lbDriverVer.Text = "FAILED";
 			else lbDriverVer.Text = (ver / 100).ToString() + "."
 				+ (ver % 100 / 10).ToString() + "."
@@ -195,8 +191,7 @@ namespace CaptureSample {
 
 			int ind = cbAdapters.SelectedIndex;
 			if (ind < 0) return;
-			IntPtr aNull = IntPtr.Zero;
-			err = StartPacketCapture(ind, cbChannel.SelectedIndex + 1, cb, 0, aNull);
+			err = StartPacketCapture(ind, cbChannel.SelectedIndex + 1, cb, 0, IntPtr.Zero);
 			if (err > ERROR_OFFSET) {
 				ShowError("StartPacketCapture", err);
 				return;
@@ -311,15 +306,13 @@ namespace CaptureSample {
 				//Check, is packet 802.11
 				//
 				if (Is80211Packet(data, i, cptsize)) {
-					string outstr;
 					lock (frm.lockThis) {
 						//Update Mac Address statistics
 						UpdateMacStatistics(data, i + 4, cptsize, frm); //Destination MAC
 						UpdateMacStatistics(data, i + 10, cptsize, frm); //Source MAC
 						UpdateMacStatistics(data, i + 16, cptsize, frm); //BSSID MAC
 						if (frm.logAll) {
-							outstr = GetPacketStr(data, i, cptsize);
-							frm.log.Add(outstr);
+							frm.log.Add(GetPacketStr(data, i, cptsize));
 						}
 					}
 				}
@@ -328,7 +321,7 @@ namespace CaptureSample {
 				// After the captured bytes, prsize more bytes are skipped; parsing stops if they
 				// run past the buffer.
 				if (prsize > bufsize - i) break;
-				i += (prsize);
+				i += prsize;
 			}
 			return 0;
 		}

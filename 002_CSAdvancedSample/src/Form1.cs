@@ -19,15 +19,12 @@ namespace CSAdvancedSample
 
         public string Space(int len)
         {
-            string tmps = new String('\0', len);
-            return tmps;
+            return new String('\0', len);
         }
 
         public void ShowError(string api, int err)
         {
-            string str;
-            str = api + " Error #" + err.ToString("X");
-            MessageBox.Show(str);
+            MessageBox.Show(api + " Error #" + err.ToString("X"));
         }
 
         public void TrimBuffer(ref string buf)

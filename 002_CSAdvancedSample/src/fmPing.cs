@@ -81,9 +81,8 @@ namespace CSAdvancedSample
 
         private void edPing_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs earg = new EventArgs();
             // Enter in the box takes the same path as clicking Ping.
-            if (e.KeyChar == '\r') bkPing_Click(sender, earg);
+            if (e.KeyChar == '\r') bkPing_Click(sender, EventArgs.Empty);
         }
     }
 }
