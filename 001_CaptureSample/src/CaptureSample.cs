@@ -13,7 +13,7 @@ namespace CaptureSample {
 		/// Results above this value are error codes; results at or below it are data such as a
 		/// count or a version.
 		/// </summary>
-		public const int ERROR_OFFSET = 1879048192;
+		public const int ERROR_OFFSET = 0x70000000;
 		//
 		//Library Option Indexes
 		//
