@@ -34,9 +34,7 @@ namespace CSAdvancedSample
             int usewind;
             int conflag;
 
-            // 0xC003 is ADAPTER_USEWINDOWS | ADAPTER_CONNECTFLAG | ADAPTER_NETTYPE (0x8000 +
-            // 0x4000 + 0x3).
-            opts = frm1.WiFi.GetAdapterOption(AdInd, 0xC003);
+            opts = frm1.WiFi.GetAdapterOption(AdInd, ADAPTER_USEWINDOWS | ADAPTER_CONNECTFLAG | ADAPTER_NETTYPE);
             nettype = opts & ADAPTER_NETTYPE;
             usewind = opts & ADAPTER_USEWINDOWS;
             conflag = opts & ADAPTER_CONNECTFLAG;
@@ -106,8 +104,8 @@ namespace CSAdvancedSample
             }
 
             
-            // Writes through the same 0xC003 mask that Load reads.
-            ret = frm1.WiFi.SetAdapterOption(AdInd, 0xC003, opts);
+            // Writes through the same mask that Load reads.
+            ret = frm1.WiFi.SetAdapterOption(AdInd, ADAPTER_USEWINDOWS | ADAPTER_CONNECTFLAG | ADAPTER_NETTYPE, opts);
             // Only results above ERROR_OFFSET count as errors; the form then stays open for
             // another try.
             if (ret > ERROR_OFFSET)
