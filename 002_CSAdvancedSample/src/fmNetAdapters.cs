@@ -27,7 +27,7 @@ namespace CSAdvancedSample
             int count;
             int mac1, mac2, mac3, mac4, mac5, mac6;
             int isWiFi;
-            bool ShowIP;
+            bool notEnabled;
             string ip = "";
             string mask = "";
             string gate = "";
@@ -53,7 +53,7 @@ namespace CSAdvancedSample
 
                 // Stays true unless state is 1; below it only decides whether the WiFi column
                 // shows "-" or is queried.
-                ShowIP = true;
+                notEnabled = true;
                 state = frm1.WiFi.GetNetAdapterState(i);
                 // 0 is disabled and 1 enabled; any other value is shown as an error code in hex.
                 if (state == 0)
@@ -63,7 +63,7 @@ namespace CSAdvancedSample
                 else
                     if (state == 1)
                     {
-                        ShowIP = false;
+                        notEnabled = false;
                         // A zero return means the six MAC parts were filled; otherwise only
                         // "Enabled" is shown.
                         if (frm1.WiFi.GetNetAdapterMac(i, out mac1, out mac2, out mac3, out mac4, out mac5, out mac6) == 0)
@@ -79,12 +79,12 @@ namespace CSAdvancedSample
                         else
                         {
                             itm.SubItems.Add("Enabled");
-                        };
+                        }
                     }
                     else
                     {
                         itm.SubItems.Add("Error #" + frm1.Hex(state));
-                    };
+                    }
 
                 ip = frm1.Space(256);
                 mask = frm1.Space(256);
@@ -117,7 +117,7 @@ namespace CSAdvancedSample
                     itm.SubItems.Add("-");
                 }
 
-                if (ShowIP)
+                if (notEnabled)
                 {
                     itm.SubItems.Add("-");
                 } else
